@@ -1,0 +1,28 @@
+using System;
+namespace TalteVio.Eval
+{
+	/// <summary>
+	/// Variable evaluator that knows the constants PI and E.
+	/// </summary>
+	public class DefaultVariableEvaluator : IVariableEvaluator
+	{
+	  /// <summary>
+	  /// Returns the value of a variable. Variable names are case independent.
+	  /// "E" and "PI" are defined. Other variables will cause the method
+	  /// to throw a VariableNotDefinedException.
+	  /// </summary> 
+      public virtual double GetValue(string variableName)
+	  {
+	    // ToUpper uses the current culture. Matching is case-insensitive, so "pi" and "Pi" both
+	    // resolve. A "${...}" wrapper is not stripped, so names in that form throw.
+	    variableName = variableName.ToUpper();
+	    if (variableName == "PI") {
+	      return Math.PI;
+	    }
+	    if (variableName == "E") {
+	      return Math.E;
+	    }
+	    throw new VariableNotDefinedException(variableName);
+	  }   
+	}
+}
