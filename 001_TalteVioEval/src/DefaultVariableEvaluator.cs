@@ -14,7 +14,7 @@ namespace TalteVio.Eval
       public virtual double GetValue(string variableName)
 	  {
 	    // ToUpper uses the current culture. Matching is case-insensitive, so "pi" and "Pi" both
-	    // resolve. A "${...}" wrapper is not stripped, so names in that form throw.
+	    // resolve. PostFixEvaluator passes the name without its "${...}" wrapper.
 	    variableName = variableName.ToUpper();
 	    if (variableName == "PI") {
 	      return Math.PI;

@@ -99,9 +99,7 @@ namespace TalteVio.Eval
 	      	if (lastToken.TokenType == TokenType.Constant ||
 	      	    lastToken.TokenType == TokenType.RightParenthesis)
 	      	{  
-	      		// The '*' is pushed straight onto the stack without popping higher-precedence
-	      		// operators first. For example, "2^3(4)" places '*' above '^'.
-	      		stack.Push("*");
+	      		PushImpliedMultiply(stack, result);
 	      	}
 	      	stack.Push (token.TokenString);
 	      }
@@ -160,7 +158,7 @@ namespace TalteVio.Eval
 	      	{  
 	      		// Here the '*' is pushed after the constant, but the constant is appended to the
 	      		// output first. For example, "(1+2)3" yields "1 2 + 3 * ".
-	      		stack.Push("*");
+	      		PushImpliedMultiply(stack, result);
 	      	}
 	        result.Append (token.TokenString);
 	      	result.Append(" ");
@@ -187,6 +185,21 @@ namespace TalteVio.Eval
 	      result.Append(" ");
 	    }    
 	    return result.ToString();
+	  }
+
+	  /// <summary>
+	  /// Push an implied '*', after moving the operators of higher precedence to the output, so
+	  /// that "2^3(4)" is (2^3)*4.
+	  /// </summary>
+	  private void PushImpliedMultiply (Stack stack, StringBuilder result)
+	  {
+	    while (stack.Count > 0 &&
+	           Operator.GetPrecedence ((string) stack.Peek()) > Operator.GetPrecedence ("*"))
+	    {
+	      result.Append(stack.Pop());
+	      result.Append (" ");
+	    }
+	    stack.Push("*");
 	  }
 
 	  /// <summary>

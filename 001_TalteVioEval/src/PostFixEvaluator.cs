@@ -68,9 +68,8 @@ namespace TalteVio.Eval
 	      }
 	      else if (token.TokenType == TokenType.Variable)
 	      {
-			  // The name is passed exactly as tokenized, including "${...}" where present.
-			  // ExtractVariable is not applied here.
-			  double val = _variableEvaluator.GetValue(token.TokenString);
+			  // The name is passed without its "${...}" wrapper.
+			  double val = _variableEvaluator.GetValue(ExtractVariable(token.TokenString));
 		    opStack.Push(val);
 	      }
 	      else if (token.TokenType == TokenType.Constant)
@@ -115,6 +114,11 @@ namespace TalteVio.Eval
 	      // if it's a variable
 	    if (currentChar.StartsWith("${"))
 	    {
+              // A name may hold blanks, as in "${a b}": join its pieces up to the closing '}'.
+              while (!currentChar.Contains("}") && _index < _tokens.Length)
+              {
+                currentChar += " " + _tokens[_index++];
+              }
               token = new Token();
               token.TokenType = TokenType.Variable ;
               token.TokenString = currentChar;
