@@ -15,14 +15,11 @@ namespace DevExpress.XtraBars
 
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
+    /// <summary>
+    /// A click on an item; the item itself is the sender.
+    /// </summary>
     public class ItemClickEventArgs : EventArgs
     {
-        public ItemClickEventArgs(BarItem item)
-        {
-            this.Item = item;
-        }
-
-        public BarItem Item { get; private set; }
     }
 
     /// <summary>
@@ -44,7 +41,7 @@ namespace DevExpress.XtraBars
             {
                 if (this.ItemClick != null)
                 {
-                    this.ItemClick(this, new ItemClickEventArgs(this));
+                    this.ItemClick(this, new ItemClickEventArgs());
                 }
             };
             return menuItem;
@@ -94,16 +91,14 @@ namespace DevExpress.XtraBars
         public bool BeginGroup { get; private set; }
     }
 
+    /// <summary>
+    /// A group of items for customizing bars, which this stand-in does not offer.
+    /// </summary>
     public class BarManagerCategory
     {
         public BarManagerCategory(string name, Guid guid)
         {
-            this.Name = name;
-            this.Guid = guid;
         }
-
-        public string Name { get; private set; }
-        public Guid Guid { get; private set; }
     }
 
     public class BarOptions
