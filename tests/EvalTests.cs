@@ -77,6 +77,7 @@ namespace TalteVio.Tests
         [InlineData("8/2(4)", 1)]
         [InlineData("2^3(4)", 32)]
         [InlineData("2^(1)3", 6)]
+        [InlineData("2^-(1+1)", 0.25)]
         public void EvaluationFollowsPrecedenceAndImpliedMultiplication(string infix, double expected)
         {
             Assert.Equal(expected, Evaluate(infix));

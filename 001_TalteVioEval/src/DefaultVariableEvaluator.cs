@@ -13,9 +13,9 @@ namespace TalteVio.Eval
 	  /// </summary> 
       public virtual double GetValue(string variableName)
 	  {
-	    // ToUpper uses the current culture. Matching is case-insensitive, so "pi" and "Pi" both
-	    // resolve. PostFixEvaluator passes the name without its "${...}" wrapper.
-	    variableName = variableName.ToUpper();
+	    // ToUpperInvariant does not depend on the current culture. Matching is case-insensitive, so
+	    // "pi" and "Pi" both resolve. PostFixEvaluator passes the name without its "${...}" wrapper.
+	    variableName = variableName.ToUpperInvariant();
 	    if (variableName == "PI") {
 	      return Math.PI;
 	    }

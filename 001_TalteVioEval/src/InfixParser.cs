@@ -94,9 +94,10 @@ namespace TalteVio.Eval
 	      //
 	      if (token.TokenType == TokenType.LeftParenthesis)
 	      {
-	      	// Implied multiplication. If the last token is a constant or a right
+	      	// Implied multiplication. If the last token is a constant, a variable or a right
 	      	// parenthesis, then push a multiply operator first.
 	      	if (lastToken.TokenType == TokenType.Constant ||
+	      	    lastToken.TokenType == TokenType.Variable ||
 	      	    lastToken.TokenType == TokenType.RightParenthesis)
 	      	{  
 	      		PushImpliedMultiply(stack, result);
@@ -159,6 +160,14 @@ namespace TalteVio.Eval
 	      		// Here the '*' is pushed after the constant, but the constant is appended to the
 	      		// output first. For example, "(1+2)3" yields "1 2 + 3 * ".
 	      		PushImpliedMultiply(stack, result);
+	      	}
+	      	if (token.TokenString == "-")
+	      	{
+	      		// A '-' with no number after it, as in "-PI" or "2^-(1+1)", negates what follows:
+	      		// it becomes "-1" and a '*' above the operators before it, and counts as an operator.
+	      		token.TokenString = "-1";
+	      		token.TokenType = TokenType.Operator;
+	      		stack.Push("*");
 	      	}
 	        result.Append (token.TokenString);
 	      	result.Append(" ");
