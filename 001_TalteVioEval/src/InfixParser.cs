@@ -332,8 +332,7 @@ namespace TalteVio.Eval
 	        break;
 	      }
 	    }
-	    string variable = str.Substring (start, _offset - start);
-	    return variable;
+	    return str.Substring (start, _offset - start);
 	  }
 	  
 	  private string GetVariable(string str)
@@ -348,8 +347,7 @@ namespace TalteVio.Eval
 	      if (currentChar == '}') 
 	        break;
 	    }
-	    string variable = str.Substring (start, _offset - start);
-	    return variable;
+	    return str.Substring (start, _offset - start);
 	  }
 	  
 	  private string GetDouble (string str) 
@@ -366,8 +364,7 @@ namespace TalteVio.Eval
 	        break;
 	      }
 	    }
-	    string variable = str.Substring (start, _offset - start);
-	    return variable;
+	    return str.Substring (start, _offset - start);
 	  }
 	  	  
 	}

@@ -40,7 +40,7 @@ namespace TalteVio.Eval
 	  /// class to convert infix strings into postfix strings
 	  /// prior to calling this method.
 	  /// </summary>
-	  /// <param name="postfix">The postfix stringession, such as "1 2 + 1 *"</param>
+	  /// <param name="postfix">The postfix expression, such as "1 2 + 1 *"</param>
 	  /// <returns>The value of postfix string, such as "3".</returns>
       /// <exception cref="Exception">Passes any exceptions encountered directly to caller.</exception>
 	  public double EvaluatePostfix (string postfix)
@@ -58,10 +58,9 @@ namespace TalteVio.Eval
 	    {
 		      if (token.TokenType == TokenType.Operator)
 		      {
-                  TalteVio.Eval.Operators.Operator oper;
                   // Only registered operator strings reach this point, because GetToken classifies
                   // tokens with IsOperator.
-                  oper = Operator.OperatorFromString(token.TokenString);
+                  Operator oper = Operator.OperatorFromString(token.TokenString);
 
 		        // some sort of evaluation
 	            oper.Calculate(opStack);

@@ -33,8 +33,8 @@ namespace TalteVio.Eval.Operators
 	  {
 	        // The top of the stack is the divisor. The result takes the sign of op1, for example
 	        // -7 % 3 = -1, and x % 0 gives NaN.
-	        double op2 = (double) operationStack.Pop();
-	        double op1 = (double) operationStack.Pop();
+	        double op2 = operationStack.Pop();
+	        double op1 = operationStack.Pop();
 
 	        // some sort of evaluation
 	    double result = op1 % op2;

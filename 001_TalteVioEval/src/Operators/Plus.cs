@@ -31,10 +31,9 @@ namespace TalteVio.Eval.Operators
 	  /// <returns></returns>
 	  public override double Calculate(Stack<double> operationStack)
 	  {
-	        // Both values are popped and their sum is pushed back. The casts to double are
-	        // redundant on a Stack<double>.
-	        double op2 = (double) operationStack.Pop();
-	        double op1 = (double) operationStack.Pop();
+	        // Both values are popped and their sum is pushed back.
+	        double op2 = operationStack.Pop();
+	        double op1 = operationStack.Pop();
 
 	        // some sort of evaluation
 	    double result = op1 + op2;
