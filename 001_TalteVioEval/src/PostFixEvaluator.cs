@@ -108,43 +108,43 @@ namespace TalteVio.Eval
 	  	Token token = null;
 	    if (_index < _tokens.Length)
 	    {
-	      string currentChar = _tokens[_index++];
+	      string tokenString = _tokens[_index++];
 	      
 	      // if it's a variable
-	    if (currentChar.StartsWith("${"))
+	    if (tokenString.StartsWith("${"))
 	    {
               // A name may hold blanks, as in "${a b}": join its pieces up to the closing '}'.
-              while (!currentChar.Contains("}") && _index < _tokens.Length)
+              while (!tokenString.Contains("}") && _index < _tokens.Length)
               {
-                currentChar += " " + _tokens[_index++];
+                tokenString += " " + _tokens[_index++];
               }
               token = new Token();
               token.TokenType = TokenType.Variable ;
-              token.TokenString = currentChar;
+              token.TokenString = tokenString;
 	    }
 	    // else if it's an Operator
-	    else if (Operator.IsOperator (currentChar))
+	    else if (Operator.IsOperator (tokenString))
 	    {
               token = new Token();
               token.TokenType = TokenType.Operator ;
-		token.TokenString = currentChar;
+		token.TokenString = tokenString;
 	    }
-	    else if (currentChar.Length == 0)
+	    else if (tokenString.Length == 0)
 	    {
 	      token = new Token();
 	      token.TokenType = TokenType.Skip;
 	    }
-	    else if (IsDouble(currentChar))
+	    else if (IsDouble(tokenString))
 	    {
 	      token = new Token();
 	      token.TokenType = TokenType.Constant;
-		  token.TokenString = currentChar;
+		  token.TokenString = tokenString;
 	    }
 	    else 
 	    {
 	      token = new Token();
 	      token.TokenType = TokenType.Variable;
-	      token.TokenString = currentChar;
+	      token.TokenString = tokenString;
 	    }
 	    } // length processing
 	    return token;

@@ -47,7 +47,7 @@ namespace TalteVio.UI
             this.LogFunctionsMenu = new DevExpress.XtraBars.BarSubItem();
             this.UserFunctionsMenu = new DevExpress.XtraBars.BarSubItem();
             this.ConversionsMenu = new DevExpress.XtraBars.BarSubItem();
-            this.barSubItem1 = new DevExpress.XtraBars.BarSubItem();
+            this.HelpMenu = new DevExpress.XtraBars.BarSubItem();
             this.AboutItem = new DevExpress.XtraBars.BarButtonItem();
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
@@ -133,7 +133,7 @@ namespace TalteVio.UI
             this.FunctionsMenu,
             this.ConversionsMenu,
             this.FileMenu,
-            this.barSubItem1,
+            this.HelpMenu,
             this.BasicOperationsMenu,
             this.TrigFunctionsMenu,
             this.LogFunctionsMenu,
@@ -158,7 +158,7 @@ namespace TalteVio.UI
             new DevExpress.XtraBars.LinkPersistInfo(this.ViewMenu),
             new DevExpress.XtraBars.LinkPersistInfo(this.FunctionsMenu),
             new DevExpress.XtraBars.LinkPersistInfo(this.ConversionsMenu),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem1)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.HelpMenu)});
             this.MainMenuBar.OptionsBar.AllowQuickCustomization = false;
             this.MainMenuBar.OptionsBar.DrawDragBorder = false;
             this.MainMenuBar.OptionsBar.UseWholeRow = true;
@@ -242,13 +242,13 @@ namespace TalteVio.UI
             this.ConversionsMenu.Id = 3;
             this.ConversionsMenu.Name = "ConversionsMenu";
             // 
-            // barSubItem1
+            // HelpMenu
             // 
-            this.barSubItem1.Caption = "&Help";
-            this.barSubItem1.Id = 13;
-            this.barSubItem1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            this.HelpMenu.Caption = "&Help";
+            this.HelpMenu.Id = 13;
+            this.HelpMenu.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.AboutItem)});
-            this.barSubItem1.Name = "barSubItem1";
+            this.HelpMenu.Name = "HelpMenu";
             // 
             // AboutItem
             // 
@@ -306,7 +306,7 @@ namespace TalteVio.UI
         private DevExpress.XtraBars.BarSubItem FunctionsMenu;
         private DevExpress.XtraBars.BarSubItem ConversionsMenu;
         private DevExpress.XtraBars.BarSubItem FileMenu;
-        private DevExpress.XtraBars.BarSubItem barSubItem1;
+        private DevExpress.XtraBars.BarSubItem HelpMenu;
         private DevExpress.XtraBars.BarSubItem BasicOperationsMenu;
         private DevExpress.XtraBars.BarSubItem TrigFunctionsMenu;
         private DevExpress.XtraBars.BarSubItem LogFunctionsMenu;
